@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using FTD2XX_NET;
 using Xunit;
@@ -20,11 +21,15 @@ public class RuleTests
         Assert.False(Type(box, Keys.Return));
     }
 
+    /// <summary>
+    /// Raises KeyDown then KeyPress on the box, as a key stroke does, and tells whether the
+    /// typed character was swallowed.
+    /// </summary>
     static bool Type(TextBox box, Keys key)
     {
         var press = new KeyPressEventArgs((char)key);
-        typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(key) });
-        typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { press });
+        typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(key) });
+        typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { press });
         return press.Handled;
     }
 
