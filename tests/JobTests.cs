@@ -122,9 +122,9 @@ public class JobTests
         var form = Start();
         Send(form, "Hi");
         Click(form, "btn_rd");
+        Send(form, "Hi");
         Get<TextBox>(form, "tb_trans").Text = "Hi";
         Click(form, "btn_wr");
-        Send(form, "Hi");
         Click(form, "btn_01h");
         Poll(form);
         Assert.Equal("", Text(form, "tb_trans"));
