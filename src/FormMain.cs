@@ -99,8 +99,8 @@ namespace MNET_STK_Message
             FormMenu = new string[2, 3, 16];
 
             FTDI.FT_STATUS ftStatus = 0;
-            // On failure Close is called, but the rest of Load still runs; FtErr = 1 keeps
-            // FormClosed from closing the device or rewriting the ini file.
+            // On failure Close is called and Load ends there; FtErr = 1 keeps FormClosed from
+            // closing the device or rewriting the ini file.
             ftStatus = hFTDI.LSI_Open("GARVIRIO G9004A_Message Paralell access A");
             if (ftStatus != FTDI.FT_STATUS.FT_OK)
             {
@@ -108,6 +108,7 @@ namespace MNET_STK_Message
                 MessageBox.Show(" [ G9004A_Message ] not found", "Error");
                 FtErr = 1;
                 this.Close();
+                return;
             }
 
             string cd = Environment.CurrentDirectory;
@@ -130,35 +131,42 @@ namespace MNET_STK_Message
             // language index (0 Japanese, 1 English). Any other value selects the English check
             // mark but is still used as the first FormMenu index, so only 0 or 1 is valid.
             a = -2; b = 0;
-            while ((t = fs.ReadLine()) != null)
+            try
             {
-                // A blank line makes t[0] throw here, so the file must contain no empty lines.
-                if (t[0] == '#')
-                {                       // COMMENT
-                    a++;
-                    b = 0;
-                }
-                else
+                while ((t = fs.ReadLine()) != null)
                 {
-                    if (a == -1)
-                    {
-                        SelL = Int32.Parse(t);
-                        if (SelL == 0)
-                        {
-                            MM02_11.Checked = true; MM02_12.Checked = false;
-                        }
-                        else
-                        {
-                            MM02_11.Checked = false; MM02_12.Checked = true;
-                        }
+                    // A blank line makes t[0] throw here, so the file must contain no empty lines.
+                    // The reader is closed in either case.
+                    if (t[0] == '#')
+                    {                       // COMMENT
+                        a++;
+                        b = 0;
                     }
-                    if (a == 1)
+                    else
                     {
-                        b++;
+                        if (a == -1)
+                        {
+                            SelL = Int32.Parse(t);
+                            if (SelL == 0)
+                            {
+                                MM02_11.Checked = true; MM02_12.Checked = false;
+                            }
+                            else
+                            {
+                                MM02_11.Checked = false; MM02_12.Checked = true;
+                            }
+                        }
+                        if (a == 1)
+                        {
+                            b++;
+                        }
                     }
                 }
             }
-            fs.Close();
+            finally
+            {
+                fs.Close();
+            }
 
 
             StreamReader fs1;
@@ -179,38 +187,45 @@ namespace MNET_STK_Message
             // English. Lines are therefore expected as j/e pairs.
             a = -1;
             b = 0; c = 0;
-            while ((t = fs1.ReadLine()) != null)
+            try
             {
+                while ((t = fs1.ReadLine()) != null)
+                {
 
-                if (t[0] != '#')
-                {                   //  Commnet
-                    if (t[0] == 'M')                   //  Menu
-                    {
-                        a++;
-                        b = 0;
-                    }
-                    else
-                    {
-                        if (t[0] == 'j')
+                    if (t[0] != '#')
+                    {                   //  Commnet
+                        if (t[0] == 'M')                   //  Menu
                         {
-                            c = 0;
+                            a++;
+                            b = 0;
                         }
                         else
                         {
-                            if (t[0] == 'e')
+                            if (t[0] == 'j')
                             {
-                                c = 1;
+                                c = 0;
                             }
-                        }
+                            else
+                            {
+                                if (t[0] == 'e')
+                                {
+                                    c = 1;
+                                }
+                            }
 
-                        // The first two characters, the language letter and a separator, are
-                        // stripped. A line shorter than two characters throws.
-                        FormMenu[c, a, b] = t.Substring(2, (t.Length - 2));
-                        b = b + c;
+                            // The first two characters, the language letter and a separator, are
+                            // stripped. A line shorter than two characters throws, and the
+                            // reader is closed in either case.
+                            FormMenu[c, a, b] = t.Substring(2, (t.Length - 2));
+                            b = b + c;
+                        }
                     }
                 }
             }
-            fs1.Close();
+            finally
+            {
+                fs1.Close();
+            }
 
             SetMenu_FormAll();
 
@@ -360,7 +375,9 @@ namespace MNET_STK_Message
 
             // Editing and navigation keys always pass. Any other key code outside 32..226 marks
             // the next KeyPress to be swallowed, since only KeyPress can cancel the typed
-            // character.
+            // character. Each key clears the mark first, so a key that brings no KeyPress, such
+            // as Ctrl, Alt or Caps Lock alone, does not swallow the next character.
+            KeyCansel = 0;
             if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Left || e.KeyCode == Keys.Right || e.KeyCode == Keys.ShiftKey || e.KeyCode == Keys.Return || e.KeyCode == Keys.Back)
             {
                 return;
@@ -459,8 +476,8 @@ namespace MNET_STK_Message
 
             if (Length != 0)
             {
-                // od1_index counts bytes queued since the last transmission; it restarts at 0 for
-                // each write and is passed by ref so the write and send calls advance it.
+                // od1_index counts bytes queued since the last transmission or send FIFO reset; it
+                // restarts at 0 for each write and is passed by ref so the write and send calls advance it.
                 od1_index = 0;
                 t_fifo.Text = "";
 
@@ -603,6 +620,7 @@ namespace MNET_STK_Message
             ftStatus = hMNET.MNETG9004AComdWriteSoftwareReset();
             if (ftStatus == FTDI.FT_STATUS.FT_OK)
             {
+                od1_index = 0;
                 t_fifo.Text = "";
                 tb_trans.Text = "";
                 send_cnt = 0;
@@ -629,6 +647,7 @@ namespace MNET_STK_Message
             ftStatus = hMNET.MNETG9004AComdWriteSendFIFOReset();
             if (ftStatus == FTDI.FT_STATUS.FT_OK)
             {
+                od1_index = 0;
                 t_fifo.Text = "";
             }
             FTDI_processing();

@@ -72,11 +72,12 @@ namespace MNET_STK_Message
             uint numBytesWritten = 0;
 
             dataBuffer = bByteData2;
-            // Opcode 0x8B is written last, after the mode is set. Unlike the earlier steps, a
-            // failure here returns without closing the port.
+            // Opcode 0x8B is written last, after the mode is set. As in the earlier steps, a
+            // failure here closes the port.
             result = ftHandle.Write(dataBuffer, numBytesToWrite, ref numBytesWritten);
             if (result != FTDI.FT_STATUS.FT_OK)
             {
+                ftHandle.Close();
                 return (result);
             }
 

@@ -47,9 +47,6 @@ public class JobTests
 
         Assert.Equal(new[] { " [ G9004A_Message ] not found" }, boxes);
         Assert.Equal("# kept\n1\n", File.ReadAllText(IniName));
-        // Load goes on after its Close and starts the timer; the program has ended there, but
-        // this process goes on.
-        Get<System.Windows.Forms.Timer>(form, "timer1").Stop();
     }
 
     [Fact]
