@@ -477,7 +477,8 @@ namespace MNET_STK_Message
             if (Length != 0)
             {
                 // od1_index counts bytes queued since the last transmission or send FIFO reset; it
-                // restarts at 0 for each write and is passed by ref so the write and send calls advance it.
+                // restarts at 0 for each write and is passed by ref so the write and send calls
+                // advance it.
                 od1_index = 0;
                 t_fifo.Text = "";
 
