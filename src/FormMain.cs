@@ -428,17 +428,14 @@ namespace MNET_STK_Message
             ftStatus = hMNET.MNETG9004AReadSts(ref Status);
             if (ftStatus == FTDI.FT_STATUS.FT_OK)
             {
-                unsafe
+                // Bits 0x30 both set mean received data is waiting. The Visible check makes
+                // the receive FIFO display clear only once per arrival, not on every 100 ms
+                // tick.
+                if ((Status & 0x30) == 0x30 && btn_rd.Visible == false)
                 {
-                    // Bits 0x30 both set mean received data is waiting. The Visible check makes
-                    // the receive FIFO display clear only once per arrival, not on every 100 ms
-                    // tick.
-                    if ((Status & 0x30) == 0x30 && btn_rd.Visible == false)
-                    {
-                        r_fifo.Text = "";
-                        l_rmread.Visible = true;
-                        btn_rd.Visible = true;
-                    }
+                    r_fifo.Text = "";
+                    l_rmread.Visible = true;
+                    btn_rd.Visible = true;
                 }
             }
             FTDI_processing();
@@ -491,10 +488,7 @@ namespace MNET_STK_Message
                     // filtered.
                     px = (byte)(aaa);                                  //　１バイトの文字を整数に格納
 
-                    unsafe
-                    {
-                        t_fifo.Text = t_fifo.Text + px.ToString("X2") + "\r\n";
-                    }
+                    t_fifo.Text = t_fifo.Text + px.ToString("X2") + "\r\n";
 
                     hMNET.MNETG9004AWriteData(px, ref od1_index);
                 }
@@ -504,10 +498,7 @@ namespace MNET_STK_Message
                 modx = Length % 2;
                 if (modx == 1)
                 {
-                    unsafe
-                    {
-                        t_fifo.Text = t_fifo.Text + ((byte)0x00).ToString("X2") + "\r\n";
-                    }
+                    t_fifo.Text = t_fifo.Text + ((byte)0x00).ToString("X2") + "\r\n";
 
                     hMNET.MNETG9004AWriteData(0x00, ref od1_index);
                 }
@@ -515,12 +506,9 @@ namespace MNET_STK_Message
                 ftStatus = hMNET.MNETG9004AReadSts(ref Status);
                 if (ftStatus == FTDI.FT_STATUS.FT_OK)
                 {
-                    unsafe
+                    if ((Status & 0x10) == 0x10)
                     {
-                        if ((Status & 0x10) == 0x10)
-                        {
-                            ftStatus = hMNET.MNETLocalSendUsb(ref hMNET.PileUpBuffer, ref od1_index);
-                        }
+                        ftStatus = hMNET.MNETLocalSendUsb(ref hMNET.PileUpBuffer, ref od1_index);
                     }
                 }
             }
@@ -538,75 +526,72 @@ namespace MNET_STK_Message
                 ftStatus = hMNET.MNETG9004AReadSts(ref Status);
                 if (ftStatus == FTDI.FT_STATUS.FT_OK)
                 {
-                    unsafe
+                    if ((Status & 0x10) == 0x10)
                     {
-                        if ((Status & 0x10) == 0x10)
+                        ftStatus = hMNET.MNETG9004AComdWriteSystemComm();
+                        if (ftStatus == FTDI.FT_STATUS.FT_OK)
                         {
-                            ftStatus = hMNET.MNETG9004AComdWriteSystemComm();
-                            if (ftStatus == FTDI.FT_STATUS.FT_OK)
+
+                            Ret_Flag = 1;
+                            // Waits until status bit 0x40 clears after the system command is
+                            // issued. There is no timeout, so this loop only ends on that bit
+                            // or on a read failure.
+                            while (Ret_Flag == 1)
                             {
-
-                                Ret_Flag = 1;
-                                // Waits until status bit 0x40 clears after the system command is
-                                // issued. There is no timeout, so this loop only ends on that bit
-                                // or on a read failure.
-                                while (Ret_Flag == 1)
+                                ftStatus = hMNET.MNETG9004AReadSts(ref Status);
+                                if (ftStatus != FTDI.FT_STATUS.FT_OK)
                                 {
-                                    ftStatus = hMNET.MNETG9004AReadSts(ref Status);
-                                    if (ftStatus != FTDI.FT_STATUS.FT_OK)
-                                    {
-                                        FTDI_processing();
-                                        return;
-                                    }
-
-                                    if ((Status & 0x40) == 0x00)
-                                    {
-                                        Ret_Flag = 0;
-                                    }
-
-                                    StsDataDisp();
+                                    FTDI_processing();
+                                    return;
                                 }
 
-                                Ret_Flag = 1;
-                                // Then waits for bit 0x10 set with bit 0x02 clear (mask 0x12 equal
-                                // to 0x10) before resetting the send FIFO. For example status 0x30
-                                // passes and 0x32 does not.
-                                while (Ret_Flag == 1)
+                                if ((Status & 0x40) == 0x00)
                                 {
-                                    ftStatus = hMNET.MNETG9004AReadSts(ref Status);
-                                    if (ftStatus != FTDI.FT_STATUS.FT_OK)
-                                    {
-                                        FTDI_processing();
-                                        return;
-                                    }
-
-                                    if ((Status & 0x12) == 0x10)
-                                    {
-                                        ftStatus = hMNET.MNETG9004AComdWriteSendFIFOReset();
-                                        Ret_Flag = 0;
-                                    }
-                                    StsDataDisp();
+                                    Ret_Flag = 0;
                                 }
 
-                                // After a completed transmission nothing is queued any more, so
-                                // the next 10h press does nothing until WRITE runs again.
-                                od1_index = 0;
-                                if (cb_wfifoclear.Checked == true)
-                                {
-                                    t_fifo.Text = "";
-                                }
+                                StsDataDisp();
                             }
+
+                            Ret_Flag = 1;
+                            // Then waits for bit 0x10 set with bit 0x02 clear (mask 0x12 equal
+                            // to 0x10) before resetting the send FIFO. For example status 0x30
+                            // passes and 0x32 does not.
+                            while (Ret_Flag == 1)
+                            {
+                                ftStatus = hMNET.MNETG9004AReadSts(ref Status);
+                                if (ftStatus != FTDI.FT_STATUS.FT_OK)
+                                {
+                                    FTDI_processing();
+                                    return;
+                                }
+
+                                if ((Status & 0x12) == 0x10)
+                                {
+                                    ftStatus = hMNET.MNETG9004AComdWriteSendFIFOReset();
+                                    Ret_Flag = 0;
+                                }
+                                StsDataDisp();
+                            }
+
+                            // After a completed transmission nothing is queued any more, so
+                            // the next 10h press does nothing until WRITE runs again.
+                            od1_index = 0;
+                            if (cb_wfifoclear.Checked == true)
+                            {
+                                t_fifo.Text = "";
+                            }
+                        }
+                    }
+                    else
+                    {
+                        if (SelL == 0)
+                        {
+                            MessageBox.Show("センター側が準備できていません。", "エラー");
                         }
                         else
                         {
-                            if (SelL == 0)
-                            {
-                                MessageBox.Show("センター側が準備できていません。", "エラー");
-                            }
-                            else
-                            {
-                                MessageBox.Show("The center side is not ready.", "Error");
-                            }
+                            MessageBox.Show("The center side is not ready.", "Error");
                         }
                     }
                 }
@@ -695,39 +680,33 @@ namespace MNET_STK_Message
                     return;
                 }
 
-                unsafe
+                if ((Status & 0x30) == 0x30)
                 {
-                    if ((Status & 0x30) == 0x30)
+                    ftStatus = hMNET.MNETG9004AReadData(ref recv);
+                    if (ftStatus != FTDI.FT_STATUS.FT_OK)
                     {
-                        ftStatus = hMNET.MNETG9004AReadData(ref recv);
-                        if (ftStatus != FTDI.FT_STATUS.FT_OK)
-                        {
-                            FTDI_processing();
-                            return;
-                        }
-
-                        unsafe
-                        {
-                            // 0x00 bytes are dropped from both displays and the count, so the pad
-                            // byte added for odd-length messages never appears as a character.
-                            if (recv != 0x00)
-                            {
-                                r_fifo.Text = r_fifo.Text + recv.ToString("X2") + "\r\n";
-
-                                dsp = Convert.ToChar(recv);
-                                tb_recev.Text = tb_recev.Text + dsp;
-                                recive_cnt = recive_cnt + 1;
-                                string s1, fmt1;
-                                fmt1 = "{0:D}";
-                                s1 = string.Format(fmt1, recive_cnt);
-                                receivedcnt_tb.Text = s1;
-                            }
-                        }
+                        FTDI_processing();
+                        return;
                     }
-                    else
+
+                    // 0x00 bytes are dropped from both displays and the count, so the pad
+                    // byte added for odd-length messages never appears as a character.
+                    if (recv != 0x00)
                     {
-                        rval = 0;
+                        r_fifo.Text = r_fifo.Text + recv.ToString("X2") + "\r\n";
+
+                        dsp = Convert.ToChar(recv);
+                        tb_recev.Text = tb_recev.Text + dsp;
+                        recive_cnt = recive_cnt + 1;
+                        string s1, fmt1;
+                        fmt1 = "{0:D}";
+                        s1 = string.Format(fmt1, recive_cnt);
+                        receivedcnt_tb.Text = s1;
                     }
+                }
+                else
+                {
+                    rval = 0;
                 }
             }
 
@@ -736,21 +715,18 @@ namespace MNET_STK_Message
             ftStatus = hMNET.MNETG9004AReadSts(ref Status);
             if (ftStatus == FTDI.FT_STATUS.FT_OK)
             {
-                unsafe
+                if ((Status & 0x30) == 0x30)
                 {
-                    if ((Status & 0x30) == 0x30)
+                    l_rmread.Visible = true;
+                    btn_rd.Visible = true;
+                }
+                else
+                {
+                    l_rmread.Visible = false;
+                    btn_rd.Visible = false;
+                    if (cb_rfifoclear.Checked == true)
                     {
-                        l_rmread.Visible = true;
-                        btn_rd.Visible = true;
-                    }
-                    else
-                    {
-                        l_rmread.Visible = false;
-                        btn_rd.Visible = false;
-                        if (cb_rfifoclear.Checked == true)
-                        {
-                            r_fifo.Text = "";
-                        }
+                        r_fifo.Text = "";
                     }
                 }
             }
