@@ -69,10 +69,8 @@ namespace MNET_STK_Message
             uint mask = 0x01;
             // Label order must follow bit order, so index i shows bit i, from b_0 (bit 0) up to
             // b_7 (bit 7).
-            Label[] a = { b_0, b_1, b_2, b_3, b_4, b_5, b_6, b_7 };
+            Status_Labels = new Label[] { b_0, b_1, b_2, b_3, b_4, b_5, b_6, b_7 };
             int i;
-
-            Status_Labels = a;
 
             Revbuf = fm1.Int2Str(fm1.Status, 2, 0, 1);
             b_sts.Text = Revbuf;
