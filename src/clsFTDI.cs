@@ -66,12 +66,10 @@ namespace MNET_STK_Message
             }
 
             //Opcode 8B送信
-            Byte[] bByteData2 = { 0x8b };
-            byte[] dataBuffer;
+            byte[] dataBuffer = { 0x8b };
             int numBytesToWrite = 1;
             uint numBytesWritten = 0;
 
-            dataBuffer = bByteData2;
             // Opcode 0x8B is written last, after the mode is set. As in the earlier steps, a
             // failure here closes the port.
             result = ftHandle.Write(dataBuffer, numBytesToWrite, ref numBytesWritten);
@@ -94,10 +92,6 @@ namespace MNET_STK_Message
             FTDI.FT_STATUS result = FTDI.FT_STATUS.FT_OK;
 
             result = ftHandle.Close();
-            if (ftHandle.IsOpen == true)
-            {
-                return (result);
-            }
             return (result);
         }
 
