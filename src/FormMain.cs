@@ -75,7 +75,7 @@ namespace MNET_STK_Message
             // redrawn on every timer tick.
             if (Status != SaveStatus)
             {
-                fmt1 = "{0:X" + 2 + "}";
+                fmt1 = "{0:X2}";
                 s1 = string.Format(fmt1, Status);
                 sts_tb.Text = s1;
 
