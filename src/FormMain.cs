@@ -368,10 +368,7 @@ namespace MNET_STK_Message
 
         private void tb_trans_KeyDown(object sender, KeyEventArgs e)
         {
-            KeyEventArgs ee;
-            ee = (e);
-            ushort key;
-            key = (ushort)(ee.KeyValue);
+            ushort key = (ushort)e.KeyValue;
 
             // Editing and navigation keys always pass. Any other key code outside 32..226 marks
             // the next KeyPress to be swallowed, since only KeyPress can cancel the typed
@@ -384,7 +381,7 @@ namespace MNET_STK_Message
             }
             else
             {
-                if ((int)32 > key || (int)226 < key)
+                if (32 > key || 226 < key)
                 {
                     KeyCansel = 1;
                 }
@@ -465,7 +462,7 @@ namespace MNET_STK_Message
         private void btn_wr_Click(object sender, EventArgs e)
         {
             String str2;
-            byte px;
+            byte data;
 
             int Length = tb_trans.TextLength;
             int modx;
@@ -482,15 +479,15 @@ namespace MNET_STK_Message
                 for (i = 0; i < Length; i++)
                 {
                     str2 = tb_trans.Text.Substring(i, 1);
-                    char aaa = Convert.ToChar(str2);                    // 文字列を１バイトの文字に変換
+                    char ch = Convert.ToChar(str2);                     // 文字列を１バイトの文字に変換
                     // The cast keeps only the low 8 bits of the UTF-16 char. Key filtering in
                     // tb_trans_KeyDown limits input to key codes 32..226, but pasted text is not
                     // filtered.
-                    px = (byte)(aaa);                                  //　１バイトの文字を整数に格納
+                    data = (byte)ch;                                   //　１バイトの文字を整数に格納
 
-                    t_fifo.Text = t_fifo.Text + px.ToString("X2") + "\r\n";
+                    t_fifo.Text = t_fifo.Text + data.ToString("X2") + "\r\n";
 
-                    hMNET.MNETG9004AWriteData(px, ref od1_index);
+                    hMNET.MNETG9004AWriteData(data, ref od1_index);
                 }
 
                 // The chip takes data in 16-bit words, so an odd count is padded with one 0x00
